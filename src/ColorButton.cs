@@ -46,18 +46,6 @@ namespace CPSChecker
             }
         }
 
-        protected override void OnTextChanged(global::System.EventArgs e)
-        {
-            base.OnTextChanged(e);
-            this.Invalidate();
-        }
-
-        protected override void OnEnabledChanged(global::System.EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            this.Invalidate();
-        }
-
         protected override void WndProc(ref global::System.Windows.Forms.Message m)
         {
             // Every click counts: the second press of a double click (WM_LBUTTONDBLCLK) is taken as a press of its own (WM_LBUTTONDOWN).

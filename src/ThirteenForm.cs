@@ -54,12 +54,6 @@ namespace CPSChecker
             }
         }
 
-        protected override void OnTextChanged(global::System.EventArgs e)
-        {
-            base.OnTextChanged(e);
-            this.Invalidate();
-        }
-
         protected override void OnMouseDown(global::System.Windows.Forms.MouseEventArgs e)
         {
             base.OnMouseDown(e);
