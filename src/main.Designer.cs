@@ -250,15 +250,15 @@ namespace CPSChecker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.ButtonGreen1_Click);
+                global::System.EventHandler handler = new global::System.EventHandler(this.ButtonGreen1_Click);
                 if (this._ButtonGreen1 != null)
                 {
-                    this._ButtonGreen1.Click -= value2;
+                    this._ButtonGreen1.Click -= handler;
                 }
                 this._ButtonGreen1 = value;
                 if (this._ButtonGreen1 != null)
                 {
-                    this._ButtonGreen1.Click += value2;
+                    this._ButtonGreen1.Click += handler;
                 }
             }
         }
@@ -323,15 +323,15 @@ namespace CPSChecker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.ButtonBlue1_Click);
+                global::System.EventHandler handler = new global::System.EventHandler(this.ButtonBlue1_Click);
                 if (this._ButtonBlue1 != null)
                 {
-                    this._ButtonBlue1.Click -= value2;
+                    this._ButtonBlue1.Click -= handler;
                 }
                 this._ButtonBlue1 = value;
                 if (this._ButtonBlue1 != null)
                 {
-                    this._ButtonBlue1.Click += value2;
+                    this._ButtonBlue1.Click += handler;
                 }
             }
         }
@@ -412,15 +412,15 @@ namespace CPSChecker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.Timer1_Tick);
+                global::System.EventHandler handler = new global::System.EventHandler(this.Timer1_Tick);
                 if (this._Timer1 != null)
                 {
-                    this._Timer1.Tick -= value2;
+                    this._Timer1.Tick -= handler;
                 }
                 this._Timer1 = value;
                 if (this._Timer1 != null)
                 {
-                    this._Timer1.Tick += value2;
+                    this._Timer1.Tick += handler;
                 }
             }
         }
@@ -437,15 +437,15 @@ namespace CPSChecker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.ThirteenButton1_Click);
+                global::System.EventHandler handler = new global::System.EventHandler(this.ThirteenButton1_Click);
                 if (this._ThirteenButton1 != null)
                 {
-                    this._ThirteenButton1.Click -= value2;
+                    this._ThirteenButton1.Click -= handler;
                 }
                 this._ThirteenButton1 = value;
                 if (this._ThirteenButton1 != null)
                 {
-                    this._ThirteenButton1.Click += value2;
+                    this._ThirteenButton1.Click += handler;
                 }
             }
         }
