@@ -452,9 +452,7 @@ namespace CPSChecker
 
         private void ButtonBlue1_Click(object sender, global::System.EventArgs e)
         {
-            global::System.Windows.Forms.MessageBoxButtons buttons = global::System.Windows.Forms.MessageBoxButtons.YesNo;
-            global::System.Windows.Forms.DialogResult dialogResult = global::System.Windows.Forms.MessageBox.Show("Are you sure to close app?", "Are you sure?", buttons);
-            if (dialogResult != global::System.Windows.Forms.DialogResult.No && dialogResult == global::System.Windows.Forms.DialogResult.Yes)
+            if (global::System.Windows.Forms.MessageBox.Show("Are you sure to close app?", "Are you sure?", global::System.Windows.Forms.MessageBoxButtons.YesNo) == global::System.Windows.Forms.DialogResult.Yes)
             {
                 this.Close();
             }
@@ -485,9 +483,7 @@ namespace CPSChecker
                 this.Label5.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
                 this.Label7.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
                 this.ButtonGreen1.Enabled = false;
-                global::System.Windows.Forms.MessageBoxButtons buttons = global::System.Windows.Forms.MessageBoxButtons.YesNo;
-                global::System.Windows.Forms.DialogResult dialogResult = global::System.Windows.Forms.MessageBox.Show("Restart?", "CPSChecker", buttons);
-                if (dialogResult != global::System.Windows.Forms.DialogResult.No && dialogResult == global::System.Windows.Forms.DialogResult.Yes)
+                if (global::System.Windows.Forms.MessageBox.Show("Restart?", "CPSChecker", global::System.Windows.Forms.MessageBoxButtons.YesNo) == global::System.Windows.Forms.DialogResult.Yes)
                 {
                     this.Label6.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
                     this.ButtonGreen1.Enabled = true;
