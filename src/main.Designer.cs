@@ -480,12 +480,12 @@ namespace CPSChecker
                     global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.Label5.Text) / 5.0
                 );
                 global::Microsoft.VisualBasic.Interaction.MsgBox("Time is over!", global::Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
-                this.Label5.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
-                this.Label7.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
+                this.Label5.Text = "0";
+                this.Label7.Text = "0";
                 this.ButtonGreen1.Enabled = false;
                 if (global::System.Windows.Forms.MessageBox.Show("Restart?", "CPSChecker", global::System.Windows.Forms.MessageBoxButtons.YesNo) == global::System.Windows.Forms.DialogResult.Yes)
                 {
-                    this.Label6.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
+                    this.Label6.Text = "0";
                     this.ButtonGreen1.Enabled = true;
                     this.ThirteenButton1.Show();
                 }
