@@ -109,10 +109,7 @@ namespace CPSChecker.My {
                     }
                     catch (System.Reflection.TargetInvocationException e) when (SetProjectError(e) && e.InnerException != null)
                     {
-                        string k = "WinForms_SeeInnerException";
-                        string[] i = new string[] { e.InnerException.Message };
-                        string c = Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString(k, i);
-                        throw new System.InvalidOperationException(c, e.InnerException);
+                        throw new System.InvalidOperationException(Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", e.InnerException.Message), e.InnerException);
                     }
                     finally {
                         m_FormBeingCreated.Remove(typeof(T));
