@@ -127,7 +127,6 @@ namespace CPSChecker.My {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public MyForms() {
-                base.GetType();
             }
             
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -195,7 +194,6 @@ namespace CPSChecker.My {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public MyWebServices() {
-                base.GetType();
             }
         }
         
@@ -220,7 +218,6 @@ namespace CPSChecker.My {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public ThreadSafeObjectProvider() {
-                base.GetType();
             }
         }
     }
