@@ -131,7 +131,7 @@ namespace CPSChecker.My {
             
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
-                return base.Equals(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -157,7 +157,7 @@ namespace CPSChecker.My {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
-                return base.Equals(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
